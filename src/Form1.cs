@@ -6,6 +6,25 @@ namespace Fuenf_mal_Fuenf
 {
     public partial class Form1 : Form
     {
+        private int Kontostand = 100;
+        private int bonus_kosten = 100;
+        private int zeit;
+
+        [System.Runtime.InteropServices.DllImport("winmm.dll")]
+        private static extern bool PlaySound(string pszSound, int hmod, int fdwSound);
+
+        public Form1()
+        {
+            InitializeComponent();
+            Anzeige_Kontostand();
+        }
+
+        private void Anzeige_Kontostand()
+        {
+            lbl_kontostand.Text = "Kontostand: " + Kontostand;
+            btn_zeitbonus.Text = "Zeitbonus (" + bonus_kosten + ")";
+        }
+
         private void Bestenliste_lesen()
         {
             Bestenliste_lesen bestenliste_lesen = new Bestenliste_lesen();
