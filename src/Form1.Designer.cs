@@ -34,7 +34,7 @@ namespace Fuenf_mal_Fuenf
                 lbl.Location = new Point(12 + i % 13 * 30, 40 + i / 13 * 30);
                 lbl.Size = new Size(26, 26);
                 lbl.TextAlign = ContentAlignment.MiddleCenter;
-                GetType().GetField(lbl.Name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(this, lbl);
+                typeof(Form1).GetField(lbl.Name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(this, lbl);
                 this.Controls.Add(lbl);
             }
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.bestenlisteToolStripMenuItem, this.mnu_buchstabenKaufen });
