@@ -28,9 +28,10 @@ namespace Fuenf_mal_Fuenf
             // Tastatur: lbl_A … lbl_Z in zwei Reihen zu 13
             for (int i = 0; i < 26; i++)
             {
+                char buchstabe = (char)('A' + i);
                 Label lbl = new Label();
-                lbl.Name = "lbl_" + (char)('A' + i);
-                lbl.Text = ((char)('A' + i)).ToString();
+                lbl.Name = "lbl_" + buchstabe;
+                lbl.Text = buchstabe.ToString();
                 lbl.Location = new Point(12 + i % 13 * 30, 40 + i / 13 * 30);
                 lbl.Size = new Size(26, 26);
                 lbl.TextAlign = ContentAlignment.MiddleCenter;
