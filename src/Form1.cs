@@ -133,10 +133,9 @@ namespace Fuenf_mal_Fuenf
         {
             try
             {
-                // Ends every process with this executable's name, this one included. Any failure
-                // is swallowed so closing never throws.
-                System.Diagnostics.Process[] aktiverProzess = System.Diagnostics.Process.GetProcessesByName(
-                    System.Diagnostics.Process.GetCurrentProcess().ProcessName);
+                // Ends this process only, not other running instances. Any failure is swallowed
+                // so closing never throws.
+                System.Diagnostics.Process[] aktiverProzess = { System.Diagnostics.Process.GetCurrentProcess() };
                 foreach (System.Diagnostics.Process proc in aktiverProzess)
                 {
                     proc.Kill();
