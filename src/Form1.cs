@@ -135,11 +135,7 @@ namespace Fuenf_mal_Fuenf
             {
                 // Ends this process only, not other running instances. Any failure is swallowed
                 // so closing never throws.
-                System.Diagnostics.Process[] aktiverProzess = { System.Diagnostics.Process.GetCurrentProcess() };
-                foreach (System.Diagnostics.Process proc in aktiverProzess)
-                {
-                    proc.Kill();
-                }
+                System.Diagnostics.Process.GetCurrentProcess().Kill();
             }
             catch
             {
